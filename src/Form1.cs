@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace 原価計算女王for洋菓子
 {
@@ -26,11 +27,11 @@ namespace 原価計算女王for洋菓子
         /// others untouched.
         /// </summary>
         private ToolStripMenuItem 印刷ToolStripMenuItem1;
-        private ListBox ListBox2;
+        internal ListBox ListBox2;
         private ContextMenuStrip ContextMenuStrip2;
         private ToolStripMenuItem 訂正削除ToolStripMenuItem1;
         private ToolStripMenuItem 印刷ToolStripMenuItem;
-        private ListBox ListBox1;
+        internal ListBox ListBox1;
         private ContextMenuStrip ContextMenuStrip1;
         private ToolStripMenuItem 訂正削除ToolStripMenuItem;
         /// <summary>
@@ -58,20 +59,20 @@ namespace 原価計算女王for洋菓子
         private ToolStripMenuItem ツールToolStripMenuItem;
         private ToolStripMenuItem 商品一覧ToolStripMenuItem;
         private ToolStripMenuItem 原材料一覧ToolStripMenuItem;
-        private ListBox ListBox3;
-        private ListBox ListBox4;
+        internal ListBox ListBox3;
+        internal ListBox ListBox4;
         private ComboBox ComboBox1;
         private ToolStripMenuItem 初期化ToolStripMenuItem;
         private ToolStripMenuItem すべての登録データを削除ToolStripMenuItem;
         private ToolStripMenuItem 登録データをバックアップToolStripMenuItem;
         private StatusStrip StatusStrip1;
-        private ToolStripStatusLabel ToolStripStatusLabel1;
+        internal ToolStripStatusLabel ToolStripStatusLabel1;
         /// <summary>
         /// The progress bar and label in the status strip are ordinary UI controls. Long operations
         /// that update them from another thread have to marshal those updates back to the UI
         /// thread.
         /// </summary>
-        private ToolStripProgressBar ToolStripProgressBar1;
+        internal ToolStripProgressBar ToolStripProgressBar1;
         private ToolStripMenuItem バージョン情報ToolStripMenuItem;
         private ToolStripMenuItem 編集EToolStripMenuItem;
         private ToolStripMenuItem 原材料の登録ToolStripMenuItem;
@@ -88,8 +89,8 @@ namespace 原価計算女王for洋菓子
         private ToolStripMenuItem 検索ToolStripMenuItem1;
         private ToolStripMenuItem 商品検索KToolStripMenuItem;
         private ToolStripMenuItem 原材料検索RToolStripMenuItem;
-        private ListBox ListBox6;
-        private ListBox ListBox5;
+        internal ListBox ListBox6;
+        internal ListBox ListBox5;
         private ComboBox ComboBox6;
         private ComboBox ComboBox7;
         private ToolStripMenuItem 商品の分野BToolStripMenuItem;
@@ -114,10 +115,10 @@ namespace 原価計算女王for洋菓子
         private ToolStripMenuItem パーツの登録ToolStripMenuItem;
         private ToolStripMenuItem パーツの修正削除ToolStripMenuItem;
         private SplitContainer SplitContainer4;
-        private ListBox ListBox7;
+        internal ListBox ListBox7;
         private Button Button4;
-        private ListBox ListBox9;
-        private ListBox ListBox8;
+        internal ListBox ListBox9;
+        internal ListBox ListBox8;
         private ContextMenuStrip ContextMenuStrip3;
         private ToolStripMenuItem パーツの修正削除ToolStripMenuItem1;
         private ToolStripMenuItem パーツの削除ToolStripMenuItem;
@@ -164,6 +165,34 @@ namespace 原価計算女王for洋菓子
             Closing += new System.ComponentModel.CancelEventHandler(Form1_Closing);
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Makes the data folder on the first start, then fills the product, part and ingredient
+        /// lists from the data files.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (!My.MyProject.Computer.FileSystem.DirectoryExists(Module1.Dir))
+            {
+                My.MyProject.Computer.FileSystem.CreateDirectory(Module1.Dir);
+            }
+            Module1.Item_Load();
+            Module1.Parts_Load();
+            Module1.Genzairyo_Load();
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            WebBrowser1.Navigate(Module1.ShokiGamen);
+        }
+
+        private void Form1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (Interaction.MsgBox("終了しますか？", MsgBoxStyle.YesNo, null) == MsgBoxResult.No)
+            {
+                e.Cancel = true;
+            }
         }
     }
 }

@@ -13,7 +13,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace 原価計算女王for洋菓子
 {
 	[Microsoft.VisualBasic.CompilerServices.StandardModule]
-	internal  sealed class Module1
+	internal sealed partial class Module1
 	{
 		public static object Fooddb_Data_Url;
 		

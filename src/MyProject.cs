@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.ApplicationServices;
+
+namespace 原価計算女王for洋菓子.My
+{
+    /// <summary>
+    /// VB's My namespace: the application, the computer and a default instance of each form.
+    /// </summary>
+    [HideModuleName]
+    internal static class MyProject
+    {
+        private static MyApplication m_Application;
+        private static Microsoft.VisualBasic.Devices.Computer m_Computer;
+        private static MyForms m_Forms;
+
+        internal static MyApplication Application
+        {
+            get
+            {
+                if (m_Application == null)
+                {
+                    m_Application = new MyApplication();
+                }
+                return m_Application;
+            }
+        }
+
+        internal static Microsoft.VisualBasic.Devices.Computer Computer
+        {
+            get
+            {
+                if (m_Computer == null)
+                {
+                    m_Computer = new Microsoft.VisualBasic.Devices.Computer();
+                }
+                return m_Computer;
+            }
+        }
+
+        internal static MyForms Forms
+        {
+            get
+            {
+                if (m_Forms == null)
+                {
+                    m_Forms = new MyForms();
+                }
+                return m_Forms;
+            }
+        }
+
+        /// <summary>
+        /// Each form is made on first use and made again once it has been disposed, as VB does.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        internal sealed class MyForms
+        {
+            private static T Create__Instance__<T>(T instance) where T : Form, new()
+            {
+                if (instance == null || instance.IsDisposed)
+                {
+                    return new T();
+                }
+                return instance;
+            }
+
+            public Form1 m_Form1;
+            public Form1 Form1
+            {
+                get { m_Form1 = Create__Instance__(m_Form1); return m_Form1; }
+                set { m_Form1 = value; }
+            }
+
+            public Form16 m_Form16;
+            public Form16 Form16
+            {
+                get { m_Form16 = Create__Instance__(m_Form16); return m_Form16; }
+                set { m_Form16 = value; }
+            }
+
+            public Form17 m_Form17;
+            public Form17 Form17
+            {
+                get { m_Form17 = Create__Instance__(m_Form17); return m_Form17; }
+                set { m_Form17 = value; }
+            }
+
+            public Form24 m_Form24;
+            public Form24 Form24
+            {
+                get { m_Form24 = Create__Instance__(m_Form24); return m_Form24; }
+                set { m_Form24 = value; }
+            }
+        }
+    }
+
+    internal sealed class MyApplication : WindowsFormsApplicationBase
+    {
+        public MyApplication() : base(AuthenticationMode.Windows)
+        {
+            IsSingleInstance = false;
+            EnableVisualStyles = true;
+            SaveMySettingsOnExit = true;
+            ShutdownStyle = ShutdownMode.AfterMainFormCloses;
+        }
+
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.Form1;
+        }
+
+        [STAThread]
+        internal static void Main(string[] Args)
+        {
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            MyProject.Application.Run(Args);
+        }
+    }
+}
