@@ -165,6 +165,14 @@ namespace 原価計算女王for洋菓子
             Closing += new System.ComponentModel.CancelEventHandler(Form1_Closing);
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
+            商品の登録ToolStripMenuItem1.Click += new System.EventHandler(商品の登録ToolStripMenuItem1_Click);
+        }
+
+        /// <summary>編集 > 製品の登録: Form3 with its lists filled from the data files.</summary>
+        private void 商品の登録ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form3.Shokika();
+            My.MyProject.Forms.Form3.Show();
         }
 
         /// <summary>

@@ -933,5 +933,44 @@ namespace 原価計算女王for洋菓子
                 TreeView19.Visible = false;
             }
         }
+
+        private void TreeView19_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            ComboBox15_4.Text = TreeView19.SelectedNode.Text;
+            ComboBox15_4.Focus();
+            TreeView19.CollapseAll();
+            TreeView19.Visible = false;
+        }
+
+        private void Button25_Click(object sender, EventArgs e)
+        {
+            if (!TreeView20.Visible)
+            {
+                TreeView20.Left = ComboBox15_5.Location.X;
+                TreeView20.Top = checked(ComboBox15_5.Location.Y - 250);
+                TreeView20.Width = 172;
+                TreeView20.Visible = true;
+                TreeView20.Focus();
+                return;
+            }
+            TreeView20.Visible = false;
+        }
+
+        private void TreeView20_LostFocus(object sender, EventArgs e)
+        {
+            if (!Button25.Focused)
+            {
+                TreeView20.CollapseAll();
+                TreeView20.Visible = false;
+            }
+        }
+
+        private void TreeView20_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            ComboBox15_5.Text = TreeView20.SelectedNode.Text;
+            ComboBox15_5.Focus();
+            TreeView20.CollapseAll();
+            TreeView20.Visible = false;
+        }
     }
 }

@@ -74,6 +74,13 @@ namespace 原価計算女王for洋菓子.My
                 set { m_Form1 = value; }
             }
 
+            public Form3 m_Form3;
+            public Form3 Form3
+            {
+                get { m_Form3 = Create__Instance__(m_Form3); return m_Form3; }
+                set { m_Form3 = value; }
+            }
+
             public Form16 m_Form16;
             public Form16 Form16
             {
