@@ -165,6 +165,7 @@ namespace 原価計算女王for洋菓子
             Closing += new System.ComponentModel.CancelEventHandler(Form1_Closing);
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
+            バージョン情報ToolStripMenuItem.Click += new System.EventHandler(バージョン情報ToolStripMenuItem_Click);
         }
 
         /// <summary>
@@ -193,6 +194,11 @@ namespace 原価計算女王for洋菓子
             {
                 e.Cancel = true;
             }
+        }
+
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.AboutBox1.ShowDialog(this);
         }
     }
 }

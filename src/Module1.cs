@@ -587,7 +587,7 @@ namespace 原価計算女王for洋菓子
 		
 		public static string Domain = "vendor.example";
 		
-		public static string RemoteDatabase = "https://www.vendor.example/apps/gkjy/licence/admin.cgi";
+		public static string RemoteDatabase = System.Configuration.ConfigurationManager.AppSettings["RemoteDatabase"] ?? "https://www.vendor.example/apps/gkjy/licence/admin.cgi";
 		
 		public static object Fooddb_Xml_Url = "https://www.vendor.example/apps/gkjy/licence/fooddb.xml";
 		

@@ -67,6 +67,13 @@ namespace 原価計算女王for洋菓子.My
                 return instance;
             }
 
+            public AboutBox1 m_AboutBox1;
+            public AboutBox1 AboutBox1
+            {
+                get { m_AboutBox1 = Create__Instance__(m_AboutBox1); return m_AboutBox1; }
+                set { m_AboutBox1 = value; }
+            }
+
             public Form1 m_Form1;
             public Form1 Form1
             {

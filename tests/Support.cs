@@ -72,9 +72,10 @@ namespace Tests
 
         /// <summary>
         /// Runs the action on the UI thread and answers each modal dialog it opens, in order: a
-        /// DialogResult answers a message box, a string is typed into an InputBox and confirmed.
-        /// Dialogs beyond the given answers get OK. Returns the message boxes' and InputBoxes'
-        /// texts.
+        /// DialogResult answers a message box, a string is typed into an InputBox and confirmed,
+        /// any other modal form (such as AboutBox1) is closed with a DialogResult. The innermost
+        /// dialog is answered first. Dialogs beyond the given answers get OK. Returns the message
+        /// boxes' and InputBoxes' texts and the other forms' titles.
         /// </summary>
         public static List<string> Answering(Action action, params object[] answers)
         {
@@ -85,7 +86,7 @@ namespace Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray())
                     {
                         if (!form.Visible || !form.Modal)
                         {
@@ -105,7 +106,8 @@ namespace Tests
                         }
                         else
                         {
-                            pending = new Queue<object>(new[] { answer }.Concat(pending));
+                            shown.Add(form.Text);
+                            form.DialogResult = answer as DialogResult? ?? DialogResult.OK;
                         }
                         return;
                     }
