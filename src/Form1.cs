@@ -166,6 +166,7 @@ namespace 原価計算女王for洋菓子
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
             商品の登録ToolStripMenuItem1.Click += new System.EventHandler(商品の登録ToolStripMenuItem1_Click);
+            バージョン情報ToolStripMenuItem.Click += new System.EventHandler(バージョン情報ToolStripMenuItem_Click);
         }
 
         /// <summary>編集 > 製品の登録: Form3 with its lists filled from the data files.</summary>
@@ -201,6 +202,11 @@ namespace 原価計算女王for洋菓子
             {
                 e.Cancel = true;
             }
+        }
+
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.AboutBox1.ShowDialog(this);
         }
     }
 }
