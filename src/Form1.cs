@@ -165,6 +165,10 @@ namespace 原価計算女王for洋菓子
             Closing += new System.ComponentModel.CancelEventHandler(Form1_Closing);
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
+            商品の修正削除ToolStripMenuItem.Click += new System.EventHandler(商品の修正削除ToolStripMenuItem_Click);
+            自家製原材料の登録ToolStripMenuItem.Click += new System.EventHandler(自家製原材料の登録ToolStripMenuItem_Click);
+            自家製原材料の修正削除ToolStripMenuItem.Click += new System.EventHandler(自家製原材料の修正削除ToolStripMenuItem_Click);
+            パーツの修正削除ToolStripMenuItem.Click += new System.EventHandler(パーツの修正削除ToolStripMenuItem_Click);
         }
 
         /// <summary>
@@ -193,6 +197,26 @@ namespace 原価計算女王for洋菓子
             {
                 e.Cancel = true;
             }
+        }
+
+        private void 商品の修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form7.Show();
+        }
+
+        private void 自家製原材料の登録ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form12.Show();
+        }
+
+        private void 自家製原材料の修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form13.Show();
+        }
+
+        private void パーツの修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form19.Show();
         }
     }
 }

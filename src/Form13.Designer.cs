@@ -187,6 +187,11 @@ namespace 原価計算女王for洋菓子
         public System.Windows.Forms.TreeView TreeView20;
         public System.Windows.Forms.Label Label19;
 
+        public Form13()
+        {
+            InitializeComponent();
+        }
+
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {

@@ -74,6 +74,27 @@ namespace 原価計算女王for洋菓子.My
                 set { m_Form1 = value; }
             }
 
+            public Form7 m_Form7;
+            public Form7 Form7
+            {
+                get { m_Form7 = Create__Instance__(m_Form7); return m_Form7; }
+                set { m_Form7 = value; }
+            }
+
+            public Form12 m_Form12;
+            public Form12 Form12
+            {
+                get { m_Form12 = Create__Instance__(m_Form12); return m_Form12; }
+                set { m_Form12 = value; }
+            }
+
+            public Form13 m_Form13;
+            public Form13 Form13
+            {
+                get { m_Form13 = Create__Instance__(m_Form13); return m_Form13; }
+                set { m_Form13 = value; }
+            }
+
             public Form16 m_Form16;
             public Form16 Form16
             {
@@ -86,6 +107,20 @@ namespace 原価計算女王for洋菓子.My
             {
                 get { m_Form17 = Create__Instance__(m_Form17); return m_Form17; }
                 set { m_Form17 = value; }
+            }
+
+            public Form19 m_Form19;
+            public Form19 Form19
+            {
+                get { m_Form19 = Create__Instance__(m_Form19); return m_Form19; }
+                set { m_Form19 = value; }
+            }
+
+            public Form21 m_Form21;
+            public Form21 Form21
+            {
+                get { m_Form21 = Create__Instance__(m_Form21); return m_Form21; }
+                set { m_Form21 = value; }
             }
 
             public Form24 m_Form24;
