@@ -167,6 +167,10 @@ namespace 原価計算女王for洋菓子
             InitializeComponent();
             商品の登録ToolStripMenuItem1.Click += new System.EventHandler(商品の登録ToolStripMenuItem1_Click);
             バージョン情報ToolStripMenuItem.Click += new System.EventHandler(バージョン情報ToolStripMenuItem_Click);
+            商品の修正削除ToolStripMenuItem.Click += new System.EventHandler(商品の修正削除ToolStripMenuItem_Click);
+            自家製原材料の登録ToolStripMenuItem.Click += new System.EventHandler(自家製原材料の登録ToolStripMenuItem_Click);
+            自家製原材料の修正削除ToolStripMenuItem.Click += new System.EventHandler(自家製原材料の修正削除ToolStripMenuItem_Click);
+            パーツの修正削除ToolStripMenuItem.Click += new System.EventHandler(パーツの修正削除ToolStripMenuItem_Click);
         }
 
         /// <summary>編集 > 製品の登録: Form3 with its lists filled from the data files.</summary>
@@ -207,6 +211,26 @@ namespace 原価計算女王for洋菓子
         private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             My.MyProject.Forms.AboutBox1.ShowDialog(this);
+        }
+
+        private void 商品の修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form7.Show();
+        }
+
+        private void 自家製原材料の登録ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form12.Show();
+        }
+
+        private void 自家製原材料の修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form13.Show();
+        }
+
+        private void パーツの修正削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form19.Show();
         }
     }
 }
