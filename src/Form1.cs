@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace 原価計算女王for洋菓子
 {
@@ -126,31 +127,6 @@ namespace 原価計算女王for洋菓子
         private ToolStripMenuItem パーツの分野ToolStripMenuItem;
         private ToolStripMenuItem パーツの検索ToolStripMenuItem;
         private ToolStripMenuItem パーツの分野PToolStripMenuItem;
-        private ToolStripMenuItem パーツの検索EToolStripMenuItem;
-        private ToolStripMenuItem バックアップデータに復元ToolStripMenuItem;
-        private ToolStripMenuItem 削除原材料自家製原材料使用パーツToolStripMenuItem;
-        private ToolStripMenuItem 基本設定ToolStripMenuItem;
-        private ToolStripMenuItem 税抜き税込みToolStripMenuItem;
-        private ToolStripMenuItem パーツ一覧BToolStripMenuItem;
-        private ToolStripMenuItem 原材料ページToolStripMenuItem;
-        private ToolStripMenuItem 原材料データToolStripMenuItem;
-        private ToolStripMenuItem 自家製原材料ページToolStripMenuItem;
-        private ToolStripMenuItem 自家製原材料データToolStripMenuItem;
-        private ToolStripMenuItem パーツページToolStripMenuItem;
-        private ToolStripMenuItem パーツデータToolStripMenuItem;
-        private ToolStripMenuItem 製品ページToolStripMenuItem;
-        private ToolStripMenuItem レシピ原価栄養ToolStripMenuItem;
-        private ToolStripMenuItem レシピ原価栄養ToolStripMenuItem1;
-        private ToolStripMenuItem 食品表示ラベルToolStripMenuItem;
-        private ToolStripMenuItem 栄養の内訳ToolStripMenuItem;
-        private ToolStripMenuItem 製造者情報ToolStripMenuItem;
-        private ListBox ListBox11;
-        private ListBox ListBox10;
-        private ToolStripMenuItem 原価の内訳ToolStripMenuItem;
-        private ToolStripMenuItem 栄養の内訳ToolStripMenuItem1;
-        private ToolStripMenuItem 原価の内訳ToolStripMenuItem1;
-        private ToolStripMenuItem 栄養の内訳ToolStripMenuItem2;
-        private ToolStripMenuItem 製品データ旧ToolStripMenuItem;
 
         public Form1()
         {
@@ -165,6 +141,8 @@ namespace 原価計算女王for洋菓子
             Closing += new System.ComponentModel.CancelEventHandler(Form1_Closing);
             //　この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
+            削除原材料使用自家原ToolStripMenuItem.Click += new System.EventHandler(削除原材料使用自家原ToolStripMenuItem_Click);
+            削除原材料使用製品ToolStripMenuItem.Click += new System.EventHandler(削除原材料使用製品ToolStripMenuItem_Click);
         }
 
         /// <summary>
@@ -193,6 +171,173 @@ namespace 原価計算女王for洋菓子
             {
                 e.Cancel = true;
             }
+        }
+
+        private void 削除原材料使用自家原ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.Genzairyo_Load_Include_Deled_Check();
+        }
+
+        private void 削除原材料自家製原材料使用パーツToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.Parts_Load_Include_Deled_Check();
+        }
+
+        private void 削除原材料使用製品ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.Item_Load_Include_Deled_Check();
+        }
+
+        /// <summary>
+        /// Keeps in ListBox7 only the parts whose code or name holds the keyword. An empty keyword
+        /// (or 取り消し) changes nothing.
+        /// </summary>
+        private void パーツの検索EToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string keyword = Interaction.InputBox("検索する" + Module1.HalfItemName + "の\r\nコードまたは名前を入力してください。", Module1.HalfItemName + "の検索");
+            if (Operators.CompareString(keyword, "", false) == 0)
+            {
+                Interaction.MsgBox("検索する文字を入力してください。", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            Module1.Parts_Load();
+            foreach (object item in new System.Collections.ArrayList(ListBox7.Items))
+            {
+                // A row is "code,name" with HalfItemAddWord after the name, which is no part of it.
+                string[] fields = Strings.Split(Strings.Replace(Conversions.ToString(item), Module1.HalfItemAddWord, ""), ",");
+                if (Strings.InStr(fields[0], keyword) == 0 & Strings.InStr(fields[1], keyword) == 0)
+                {
+                    ListBox7.Items.Remove(item);
+                }
+            }
+        }
+
+        private void パーツ一覧BToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.Page_Write("パーツ一覧", Module1.File7, Module1.File11, null, false, false);
+            WebBrowser1.Navigate(Module1.File11);
+        }
+
+        /// <summary>Copies the backup folder's files over the data folder's and reloads the lists.</summary>
+        private void バックアップデータに復元ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!My.MyProject.Computer.FileSystem.DirectoryExists(Module1.BackUpDir))
+            {
+                Interaction.MsgBox("バックアップデータがありません。", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            if (Interaction.MsgBox("現在の登録データをバックアップデータで上書きします。よろしいですか？", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
+            {
+                try
+                {
+                    My.MyProject.Computer.FileSystem.CopyDirectory(Module1.BackUpDir, Module1.Dir, true);
+                    Module1.Item_Load();
+                    Module1.Parts_Load();
+                    Module1.Genzairyo_Load();
+                    Interaction.MsgBox("バックアップデータに復元しました。", MsgBoxStyle.OkOnly, null);
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+                    ProjectData.ClearProjectError();
+                }
+            }
+        }
+
+        private void 税抜き税込みToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.ConfigData_Read();
+            Module1.Config1 = Interaction.MsgBox("現在の設定は「" + Module1.Config1 + "」です。\r\n販売価格を税込みで扱いますか？\r\n（はい：税込み　いいえ：税抜き）", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes ? "税込み" : "税抜き";
+            Module1.ConfigData_Write();
+            Interaction.MsgBox("販売価格を「" + Module1.Config1 + "」に設定しました。", MsgBoxStyle.OkOnly, null);
+        }
+
+        /// <summary>Asks the manufacturer's name, address and contact; Config4 holds them joined by "&lt;&gt;".</summary>
+        private void 製造者情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.ConfigData_Read();
+            string[] old = Strings.Split(Module1.Config4 + "<><>", "<>");
+            string[] heads = new string[] { "製造者名", "住所", "連絡先" };
+            string[] lines = new string[3];
+            for (int i = 0; i < 3; i++)
+            {
+                lines[i] = Interaction.InputBox(heads[i] + "を入力してください。", "製造者情報", old[i]);
+            }
+            Module1.Config4 = Strings.Join(lines, "<>");
+            Module1.ConfigData_Write();
+        }
+
+        /// <summary>
+        /// Writes the page of kind for the row selected in list and shows it; the row's code is
+        /// the text before its comma. ListBox2 lists purchased ingredients too, so there only a
+        /// row with JikaAddWord counts. With none selected, a message names what to select.
+        /// </summary>
+        private void Page_Show(string kind, ListBox list, string dataFile, string pageFile, string name)
+        {
+            string row = Conversions.ToString(list.SelectedItem);
+            if (Operators.CompareString(row, "", false) == 0 || (list == ListBox2 && Strings.InStr(row, Module1.JikaAddWord) == 0))
+            {
+                Interaction.MsgBox(name + "を選択してください。", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            Module1.Page_Write(kind, dataFile, pageFile, Strings.Split(row, ",")[0], Operators.CompareString(ComboBox2.Text, "原価等非表示", false) == 0, Operators.CompareString(ComboBox3.Text, "熱量等非表示", false) == 0);
+            WebBrowser1.Navigate(pageFile);
+        }
+
+        private void 自家製原材料データToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("データ", ListBox2, Module1.File6, Module1.File8, Module1.JikaGenName);
+        }
+
+        private void 原価の内訳ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("原価の内訳", ListBox2, Module1.File6, Module1.File8, Module1.JikaGenName);
+        }
+
+        private void 栄養の内訳ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Page_Show("栄養の内訳", ListBox2, Module1.File6, Module1.File8, Module1.JikaGenName);
+        }
+
+        private void パーツデータToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("データ", ListBox7, Module1.File7, Module1.File9, Module1.HalfItemName);
+        }
+
+        private void 原価の内訳ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Page_Show("原価の内訳", ListBox7, Module1.File7, Module1.File9, Module1.HalfItemName);
+        }
+
+        private void 栄養の内訳ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Page_Show("栄養の内訳", ListBox7, Module1.File7, Module1.File9, Module1.HalfItemName);
+        }
+
+        private void レシピ原価栄養ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("データ", ListBox1, Module1.File2, Module1.File4, Module1.SeihinName);
+        }
+
+        private void 製品データ旧ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("製品データ旧", ListBox1, Module1.File2, Module1.File4, Module1.SeihinName);
+        }
+
+        private void レシピ原価栄養ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Page_Show("原価の内訳", ListBox1, Module1.File2, Module1.File4, Module1.SeihinName);
+        }
+
+        private void 栄養の内訳ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("栄養の内訳", ListBox1, Module1.File2, Module1.File4, Module1.SeihinName);
+        }
+
+        private void 食品表示ラベルToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Page_Show("食品表示ラベル", ListBox1, Module1.File2, Module1.File4, Module1.SeihinName);
         }
     }
 }
