@@ -72,10 +72,9 @@ namespace 原価計算女王for洋菓子
                 string kigen = "";
                 // Encoding.Default is the system ANSI code page, so the response is decoded with
                 // it rather than as UTF-8.
-                var wc = new WebClient() { Credentials = new NetworkCredential(Module1.HtId, Module1.HtPass), Encoding = Encoding.Default };
                 string input;
-                input = wc.DownloadString(urlString);
-                wc.Dispose();
+                using (var wc = new WebClient() { Credentials = new NetworkCredential(Module1.HtId, Module1.HtPass), Encoding = Encoding.Default })
+                    input = wc.DownloadString(urlString);
                 // A null XmlResolver keeps LoadXml from fetching any external DTD or entity the
                 // response refers to.
                 var doc = new XmlDocument() { XmlResolver = null };

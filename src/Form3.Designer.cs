@@ -24,7 +24,10 @@ namespace 原価計算女王for洋菓子
                 FileStream fileStream = new FileStream(OpenFileDialog1.FileName, FileMode.Open);
                 try
                 {
-                    PictureBox1.Image = Image.FromStream(fileStream);
+                    // The image keeps reading its stream, so it gets a copy in memory that stays open.
+                    var memoryStream = new MemoryStream();
+                    fileStream.CopyTo(memoryStream);
+                    PictureBox1.Image = Image.FromStream(memoryStream);
                 }
                 catch (Exception exception)
                 {
