@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Form1's tool, data, setting and page menus (J2-J10), clicked with data of a product whose
+    /// Form1's tool, data, setting and page menus, clicked with data of a product whose
     /// recipe holds a part, a homemade ingredient and a purchased one. Worked out by hand:
     /// J001 (yield 50 %): 200 g of recipe, 100 g finished, cost 20, 400 kcal, so 0.2 円 and
     /// 4 kcal a gram. P001 (yield 80 %, 10 units): 200 g flour (20 円, 800 kcal, fat 4, protein

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J11: 編集 > 製品の登録 (Form3).</summary>
+    /// <summary>編集 > 製品の登録 (Form3).</summary>
     public class Form3Tests : DataTest
     {
         private static readonly string[] Rows = Enumerable.Range(1, 15).Select(i => i.ToString())

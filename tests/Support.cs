@@ -126,7 +126,7 @@ namespace Tests
             return shown;
         }
 
-        /// <summary>A private field of a form, such as a menu item that Form1 keeps private.</summary>
+        /// <summary>A form's field or property by name, public or not, such as a menu item that Form1 keeps private.</summary>
         public static T Field<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
