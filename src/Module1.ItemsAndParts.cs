@@ -20,7 +20,7 @@ namespace 原価計算女王for洋菓子
         {
             // The row count from this first pass sets the progress maximum. A missing file leaves
             // it at 0.
-            int num = 0;
+            int count = 0;
             try
             {
                 if (MyProject.Computer.FileSystem.FileExists(File2))
@@ -29,15 +29,14 @@ namespace 原価計算女王for洋菓子
                     while (!FileSystem.EOF(2))
                     {
                         StrBuff = FileSystem.LineInput(2);
-                        num++;
+                        count++;
                     }
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -48,7 +47,7 @@ namespace 原価計算女王for洋菓子
                 FileSystem.FileClose(2);
             }
             // A missing or empty File2 ends here with a message and leaves the lists untouched.
-            if (num == 0)
+            if (count == 0)
             {
                 Interaction.MsgBox(SeihinName + "がひとつも登録されていません。");
             }
@@ -57,10 +56,10 @@ namespace 原価計算女王for洋菓子
                 try
                 {
                     MyProject.Forms.Form1.ToolStripProgressBar1.Visible = true;
-                    // Minimum 1 with Value 1 and one step per row means the bar fills at the last
-                    // row. num is at least 1 here, so Maximum never falls below Minimum.
+                    // Minimum 1 with Value 1 and one step per row means the bar is full one row
+                    // before the last. count is at least 1 here, so Maximum never falls below Minimum.
                     MyProject.Forms.Form1.ToolStripProgressBar1.Minimum = 1;
-                    MyProject.Forms.Form1.ToolStripProgressBar1.Maximum = num;
+                    MyProject.Forms.Form1.ToolStripProgressBar1.Maximum = count;
                     MyProject.Forms.Form1.ToolStripProgressBar1.Value = 1;
                     MyProject.Forms.Form1.ToolStripProgressBar1.Step = 1;
                     MyProject.Forms.Form1.ToolStripStatusLabel1.Text = "処理しています...";
@@ -82,17 +81,16 @@ namespace 原価計算女王for洋菓子
                                 // the target list, and [5] holds the ingredient entries. A row
                                 // with fewer than six comma-separated fields throws here and ends
                                 // the whole run through the outer catch.
-                                string[] array = Strings.Split(StrBuff, ",");
+                                string[] fields = Strings.Split(StrBuff, ",");
                                 IngCheck = 0;
-                                if (Operators.CompareString(array[5], "", TextCompare: false) != 0)
+                                if (Operators.CompareString(fields[5], "", TextCompare: false) != 0)
                                 {
                                     // Field [5] holds entries joined by "<>", each in the form
                                     // "a#b". For example, "A#1<>B#2" yields two entries that are
                                     // checked one by one.
-                                    string[] array2 = Strings.Split(array[5], "<>");
+                                    string[] parts = Strings.Split(fields[5], "<>");
                                     IncaseDelledButSomething = 0;
-                                    string[] array3 = array2;
-                                    foreach (string text in array3)
+                                    foreach (string part in parts)
                                     {
                                         // PreIngCheck counts how many rows across all three lookup
                                         // files match this one entry. It must be reset for every
@@ -103,7 +101,7 @@ namespace 原価計算女王for洋菓子
                                         // The comparisons below always read [1], so an entry
                                         // without "#" throws and the method returns after showing
                                         // the message.
-                                        string[] array4 = Strings.Split(text, "#");
+                                        string[] keys = Strings.Split(part, "#");
                                         try
                                         {
                                             // The lookup files are reopened and read from the
@@ -119,23 +117,22 @@ namespace 原価計算女王for洋菓子
                                                 while (!FileSystem.EOF(3))
                                                 {
                                                     IngStrBuff = FileSystem.LineInput(3);
-                                                    string[] array5 = Strings.Split(IngStrBuff, ",");
+                                                    string[] ingFields = Strings.Split(IngStrBuff, ",");
                                                     try
                                                     {
                                                         // The non-short-circuit & means both fields are
                                                         // always compared. A row matches only when its first
                                                         // two fields equal the entry's two parts exactly,
                                                         // with case-sensitive, binary comparison.
-                                                        if (Operators.CompareString(array5[0], array4[0], TextCompare: false) == 0 & Operators.CompareString(array5[1], array4[1], TextCompare: false) == 0)
+                                                        if (Operators.CompareString(ingFields[0], keys[0], TextCompare: false) == 0 & Operators.CompareString(ingFields[1], keys[1], TextCompare: false) == 0)
                                                         {
                                                             PreIngCheck++;
                                                         }
                                                     }
-                                                    catch (Exception ex4)
+                                                    catch (Exception ex)
                                                     {
-                                                        ProjectData.SetProjectError(ex4);
-                                                        Exception ex5 = ex4;
-                                                        Interaction.MsgBox(ex5.Message);
+                                                        ProjectData.SetProjectError(ex);
+                                                        Interaction.MsgBox(ex.Message);
                                                         ProjectData.ClearProjectError();
                                                         return;
                                                     }
@@ -147,19 +144,18 @@ namespace 原価計算女王for洋菓子
                                                 while (!FileSystem.EOF(32))
                                                 {
                                                     IngStrBuff = FileSystem.LineInput(32);
-                                                    string[] array6 = Strings.Split(IngStrBuff, ",");
+                                                    string[] ingFields = Strings.Split(IngStrBuff, ",");
                                                     try
                                                     {
-                                                        if (Operators.CompareString(array6[0], array4[0], TextCompare: false) == 0 & Operators.CompareString(array6[1], array4[1], TextCompare: false) == 0)
+                                                        if (Operators.CompareString(ingFields[0], keys[0], TextCompare: false) == 0 & Operators.CompareString(ingFields[1], keys[1], TextCompare: false) == 0)
                                                         {
                                                             PreIngCheck++;
                                                         }
                                                     }
-                                                    catch (Exception ex6)
+                                                    catch (Exception ex)
                                                     {
-                                                        ProjectData.SetProjectError(ex6);
-                                                        Exception ex7 = ex6;
-                                                        Interaction.MsgBox(ex7.Message);
+                                                        ProjectData.SetProjectError(ex);
+                                                        Interaction.MsgBox(ex.Message);
                                                         ProjectData.ClearProjectError();
                                                         return;
                                                     }
@@ -171,19 +167,18 @@ namespace 原価計算女王for洋菓子
                                                 while (!FileSystem.EOF(33))
                                                 {
                                                     IngStrBuff = FileSystem.LineInput(33);
-                                                    string[] array7 = Strings.Split(IngStrBuff, ",");
+                                                    string[] ingFields = Strings.Split(IngStrBuff, ",");
                                                     try
                                                     {
-                                                        if (Operators.CompareString(array7[0], array4[0], TextCompare: false) == 0 & Operators.CompareString(array7[1], array4[1], TextCompare: false) == 0)
+                                                        if (Operators.CompareString(ingFields[0], keys[0], TextCompare: false) == 0 & Operators.CompareString(ingFields[1], keys[1], TextCompare: false) == 0)
                                                         {
                                                             PreIngCheck++;
                                                         }
                                                     }
-                                                    catch (Exception ex8)
+                                                    catch (Exception ex)
                                                     {
-                                                        ProjectData.SetProjectError(ex8);
-                                                        Exception ex9 = ex8;
-                                                        Interaction.MsgBox(ex9.Message);
+                                                        ProjectData.SetProjectError(ex);
+                                                        Interaction.MsgBox(ex.Message);
                                                         ProjectData.ClearProjectError();
                                                         return;
                                                     }
@@ -199,11 +194,10 @@ namespace 原価計算女王for洋菓子
                                                 IngCheck++;
                                             }
                                         }
-                                        catch (Exception ex10)
+                                        catch (Exception ex)
                                         {
-                                            ProjectData.SetProjectError(ex10);
-                                            Exception ex11 = ex10;
-                                            Interaction.MsgBox(ex11.Message);
+                                            ProjectData.SetProjectError(ex);
+                                            Interaction.MsgBox(ex.Message);
                                             ProjectData.ClearProjectError();
                                             return;
                                         }
@@ -221,29 +215,28 @@ namespace 原価計算女王for洋菓子
                                 // The choice of list depends only on whether the third field is
                                 // empty. Rows whose field [5] is empty keep IngCheck at 0 and are
                                 // never listed.
-                                if (Operators.CompareString(array[2], "", TextCompare: false) != 0)
+                                if (Operators.CompareString(fields[2], "", TextCompare: false) != 0)
                                 {
                                     if (IngCheck > 0)
                                     {
                                         // The listed text is "[2],[0],[1]▼". A field that itself
                                         // contains a comma would shift the split performed at the
                                         // copy step.
-                                        MyProject.Forms.Form1.ListBox3.Items.Add(array[2] + "," + array[0] + "," + array[1] + "▼".ToString());
+                                        MyProject.Forms.Form1.ListBox3.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + "▼");
                                     }
                                 }
                                 else if (IngCheck > 0)
                                 {
-                                    MyProject.Forms.Form1.ListBox5.Items.Add(array[2] + "," + array[0] + "," + array[1] + "▼".ToString());
+                                    MyProject.Forms.Form1.ListBox5.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + "▼");
                                 }
-                                // Steps once per row, so after num rows the bar reaches Maximum.
+                                // Steps once per row, so after count rows the bar reaches Maximum.
                                 MyProject.Forms.Form1.ToolStripProgressBar1.PerformStep();
                             }
                         }
-                        catch (Exception ex14)
+                        catch (Exception ex)
                         {
-                            ProjectData.SetProjectError(ex14);
-                            Exception ex15 = ex14;
-                            Interaction.MsgBox(ex15.Message);
+                            ProjectData.SetProjectError(ex);
+                            Interaction.MsgBox(ex.Message);
                             ProjectData.ClearProjectError();
                             return;
                         }
@@ -260,13 +253,13 @@ namespace 原価計算女王for洋菓子
                             // Splitting "[2],[0],[1]▼" gives [0] at index 1 and "[1]▼" at index 2.
                             // For example, "X,P01,Cake▼" becomes "P01,Cake▼", so the marker stays
                             // on the copied text.
-                            string[] array8 = Strings.Split(Conversions.ToString(item), ",");
-                            MyProject.Forms.Form16.ListBox1.Items.Add(array8[1] + "," + array8[2]);
+                            string[] fields = Strings.Split(Conversions.ToString(item), ",");
+                            MyProject.Forms.Form16.ListBox1.Items.Add(fields[1] + "," + fields[2]);
                         }
                         foreach (object item2 in MyProject.Forms.Form1.ListBox5.Items)
                         {
-                            string[] array9 = Strings.Split(Conversions.ToString(item2), ",");
-                            MyProject.Forms.Form16.ListBox1.Items.Add(array9[1] + "," + array9[2]);
+                            string[] fields = Strings.Split(Conversions.ToString(item2), ",");
+                            MyProject.Forms.Form16.ListBox1.Items.Add(fields[1] + "," + fields[2]);
                         }
                         MyProject.Forms.Form1.ToolStripProgressBar1.Visible = false;
                         MyProject.Forms.Form1.ToolStripStatusLabel1.Text = "完了しました。";
@@ -286,11 +279,10 @@ namespace 原価計算女王for洋菓子
                         }
                     }
                 }
-                catch (Exception ex12)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex12);
-                    Exception ex13 = ex12;
-                    Interaction.MsgBox(ex13.Message);
+                    ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox(ex.Message);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -314,16 +306,16 @@ namespace 原価計算女王for洋菓子
                     while (!FileSystem.EOF(2))
                     {
                         StrBuff = FileSystem.LineInput(2);
-                        string[] array = Strings.Split(StrBuff, ",");
+                        string[] fields = Strings.Split(StrBuff, ",");
                         // A File7 row with fewer than three comma-separated fields throws here.
                         // The load then stops, with the lists holding only the rows read so far.
-                        if (Operators.CompareString(array[2], "", TextCompare: false) != 0)
+                        if (Operators.CompareString(fields[2], "", TextCompare: false) != 0)
                         {
-                            MyProject.Forms.Form1.ListBox8.Items.Add(array[2] + "," + array[0] + "," + array[1] + HalfItemAddWord);
+                            MyProject.Forms.Form1.ListBox8.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + HalfItemAddWord);
                         }
                         else
                         {
-                            MyProject.Forms.Form1.ListBox9.Items.Add(array[2] + "," + array[0] + "," + array[1] + HalfItemAddWord);
+                            MyProject.Forms.Form1.ListBox9.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + HalfItemAddWord);
                         }
                     }
                 }
@@ -331,8 +323,7 @@ namespace 原価計算女王for洋菓子
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -348,24 +339,23 @@ namespace 原価計算女王for洋菓子
                 {
                     foreach (object item in MyProject.Forms.Form1.ListBox8.Items)
                     {
-                        string[] array2 = Strings.Split(Conversions.ToString(item), ",");
+                        string[] fields = Strings.Split(Conversions.ToString(item), ",");
                         // Index 2 carries "[1]" plus HalfItemAddWord, because the suffix was
                         // appended without a separator.
-                        MyProject.Forms.Form1.ListBox7.Items.Add(array2[1] + "," + array2[2]);
+                        MyProject.Forms.Form1.ListBox7.Items.Add(fields[1] + "," + fields[2]);
                     }
                     foreach (object item2 in MyProject.Forms.Form1.ListBox9.Items)
                     {
-                        string[] array3 = Strings.Split(Conversions.ToString(item2), ",");
-                        MyProject.Forms.Form1.ListBox7.Items.Add(array3[1] + "," + array3[2]);
+                        string[] fields = Strings.Split(Conversions.ToString(item2), ",");
+                        MyProject.Forms.Form1.ListBox7.Items.Add(fields[1] + "," + fields[2]);
                     }
                     MyProject.Forms.Form1.ListBox7.SelectedItem = "";
                 }
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
-                Interaction.MsgBox(ex4.Message);
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -380,7 +370,7 @@ namespace 原価計算女王for洋菓子
         {
             // The row count of File7 sizes the progress bar. A missing file gives 0 and stops at
             // the message below.
-            int num = 0;
+            int count = 0;
             try
             {
                 if (MyProject.Computer.FileSystem.FileExists(File7))
@@ -389,15 +379,14 @@ namespace 原価計算女王for洋菓子
                     while (!FileSystem.EOF(2))
                     {
                         StrBuff = FileSystem.LineInput(2);
-                        num++;
+                        count++;
                     }
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -405,7 +394,7 @@ namespace 原価計算女王for洋菓子
             {
                 FileSystem.FileClose(2);
             }
-            if (num == 0)
+            if (count == 0)
             {
                 Interaction.MsgBox(HalfItemName + "がひとつも登録されていません。");
             }
@@ -415,7 +404,7 @@ namespace 原価計算女王for洋菓子
                 {
                     MyProject.Forms.Form1.ToolStripProgressBar1.Visible = true;
                     MyProject.Forms.Form1.ToolStripProgressBar1.Minimum = 1;
-                    MyProject.Forms.Form1.ToolStripProgressBar1.Maximum = num;
+                    MyProject.Forms.Form1.ToolStripProgressBar1.Maximum = count;
                     MyProject.Forms.Form1.ToolStripProgressBar1.Value = 1;
                     MyProject.Forms.Form1.ToolStripProgressBar1.Step = 1;
                     MyProject.Forms.Form1.ToolStripStatusLabel1.Text = "処理しています...";
@@ -433,21 +422,20 @@ namespace 原価計算女王for洋菓子
                             while (!FileSystem.EOF(1))
                             {
                                 StrBuff = FileSystem.LineInput(1);
-                                string[] array = Strings.Split(StrBuff, ",");
+                                string[] fields = Strings.Split(StrBuff, ",");
                                 // The IngCheck reset per row keeps one row's missing entries from
                                 // listing the next row.
                                 IngCheck = 0;
-                                if (Operators.CompareString(array[5], "", TextCompare: false) != 0)
+                                if (Operators.CompareString(fields[5], "", TextCompare: false) != 0)
                                 {
-                                    string[] array2 = Strings.Split(array[5], "<>");
+                                    string[] parts = Strings.Split(fields[5], "<>");
                                     IncaseDelledButSomething = 0;
-                                    string[] array3 = array2;
-                                    foreach (string text in array3)
+                                    foreach (string part in parts)
                                     {
                                         // Reset for each entry, so every entry has to be found on
                                         // its own.
                                         PreIngCheck = 0;
-                                        string[] array4 = Strings.Split(text, "#");
+                                        string[] keys = Strings.Split(part, "#");
                                         try
                                         {
                                             if (MyProject.Computer.FileSystem.FileExists(File))
@@ -456,22 +444,21 @@ namespace 原価計算女王for洋菓子
                                                 while (!FileSystem.EOF(3))
                                                 {
                                                     IngStrBuff = FileSystem.LineInput(3);
-                                                    string[] array5 = Strings.Split(IngStrBuff, ",");
+                                                    string[] ingFields = Strings.Split(IngStrBuff, ",");
                                                     try
                                                     {
                                                         // Both parts of the entry must equal the first two
                                                         // fields of a lookup row. The comparison is
                                                         // case-sensitive.
-                                                        if (Operators.CompareString(array5[0], array4[0], TextCompare: false) == 0 & Operators.CompareString(array5[1], array4[1], TextCompare: false) == 0)
+                                                        if (Operators.CompareString(ingFields[0], keys[0], TextCompare: false) == 0 & Operators.CompareString(ingFields[1], keys[1], TextCompare: false) == 0)
                                                         {
                                                             PreIngCheck++;
                                                         }
                                                     }
-                                                    catch (Exception ex4)
+                                                    catch (Exception ex)
                                                     {
-                                                        ProjectData.SetProjectError(ex4);
-                                                        Exception ex5 = ex4;
-                                                        Interaction.MsgBox(ex5.Message);
+                                                        ProjectData.SetProjectError(ex);
+                                                        Interaction.MsgBox(ex.Message);
                                                         ProjectData.ClearProjectError();
                                                         return;
                                                     }
@@ -483,19 +470,18 @@ namespace 原価計算女王for洋菓子
                                                 while (!FileSystem.EOF(32))
                                                 {
                                                     IngStrBuff = FileSystem.LineInput(32);
-                                                    string[] array6 = Strings.Split(IngStrBuff, ",");
+                                                    string[] ingFields = Strings.Split(IngStrBuff, ",");
                                                     try
                                                     {
-                                                        if (Operators.CompareString(array6[0], array4[0], TextCompare: false) == 0 & Operators.CompareString(array6[1], array4[1], TextCompare: false) == 0)
+                                                        if (Operators.CompareString(ingFields[0], keys[0], TextCompare: false) == 0 & Operators.CompareString(ingFields[1], keys[1], TextCompare: false) == 0)
                                                         {
                                                             PreIngCheck++;
                                                         }
                                                     }
-                                                    catch (Exception ex6)
+                                                    catch (Exception ex)
                                                     {
-                                                        ProjectData.SetProjectError(ex6);
-                                                        Exception ex7 = ex6;
-                                                        Interaction.MsgBox(ex7.Message);
+                                                        ProjectData.SetProjectError(ex);
+                                                        Interaction.MsgBox(ex.Message);
                                                         ProjectData.ClearProjectError();
                                                         return;
                                                     }
@@ -508,11 +494,10 @@ namespace 原価計算女王for洋菓子
                                                 IngCheck++;
                                             }
                                         }
-                                        catch (Exception ex8)
+                                        catch (Exception ex)
                                         {
-                                            ProjectData.SetProjectError(ex8);
-                                            Exception ex9 = ex8;
-                                            Interaction.MsgBox(ex9.Message);
+                                            ProjectData.SetProjectError(ex);
+                                            Interaction.MsgBox(ex.Message);
                                             ProjectData.ClearProjectError();
                                             return;
                                         }
@@ -525,29 +510,28 @@ namespace 原価計算女王for洋菓子
                                         }
                                     }
                                 }
-                                if (Operators.CompareString(array[2], "", TextCompare: false) != 0)
+                                if (Operators.CompareString(fields[2], "", TextCompare: false) != 0)
                                 {
                                     if (IngCheck > 0)
                                     {
                                         // The marker "▼" comes after HalfItemAddWord, so the copy
                                         // to Form24 keeps both on index 2.
-                                        MyProject.Forms.Form1.ListBox8.Items.Add(array[2] + "," + array[0] + "," + array[1] + HalfItemAddWord + "▼");
+                                        MyProject.Forms.Form1.ListBox8.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + HalfItemAddWord + "▼");
                                     }
                                 }
                                 else if (IngCheck > 0)
                                 {
-                                    MyProject.Forms.Form1.ListBox9.Items.Add(array[2] + "," + array[0] + "," + array[1] + HalfItemAddWord + "▼");
+                                    MyProject.Forms.Form1.ListBox9.Items.Add(fields[2] + "," + fields[0] + "," + fields[1] + HalfItemAddWord + "▼");
                                 }
                                 // One step per File7 row, matching the Maximum set from the first
                                 // pass.
                                 MyProject.Forms.Form1.ToolStripProgressBar1.PerformStep();
                             }
                         }
-                        catch (Exception ex10)
+                        catch (Exception ex)
                         {
-                            ProjectData.SetProjectError(ex10);
-                            Exception ex11 = ex10;
-                            Interaction.MsgBox(ex11.Message);
+                            ProjectData.SetProjectError(ex);
+                            Interaction.MsgBox(ex.Message);
                             ProjectData.ClearProjectError();
                             return;
                         }
@@ -561,13 +545,13 @@ namespace 原価計算女王for洋菓子
                     {
                         foreach (object item in MyProject.Forms.Form1.ListBox8.Items)
                         {
-                            string[] array7 = Strings.Split(Conversions.ToString(item), ",");
-                            MyProject.Forms.Form24.ListBox1.Items.Add(array7[1] + "," + array7[2]);
+                            string[] fields = Strings.Split(Conversions.ToString(item), ",");
+                            MyProject.Forms.Form24.ListBox1.Items.Add(fields[1] + "," + fields[2]);
                         }
                         foreach (object item2 in MyProject.Forms.Form1.ListBox9.Items)
                         {
-                            string[] array8 = Strings.Split(Conversions.ToString(item2), ",");
-                            MyProject.Forms.Form24.ListBox1.Items.Add(array8[1] + "," + array8[2]);
+                            string[] fields = Strings.Split(Conversions.ToString(item2), ",");
+                            MyProject.Forms.Form24.ListBox1.Items.Add(fields[1] + "," + fields[2]);
                         }
                         MyProject.Forms.Form1.ToolStripProgressBar1.Visible = false;
                         MyProject.Forms.Form1.ToolStripStatusLabel1.Text = "完了しました。";
@@ -587,11 +571,10 @@ namespace 原価計算女王for洋菓子
                         }
                     }
                 }
-                catch (Exception ex12)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex12);
-                    Exception ex13 = ex12;
-                    Interaction.MsgBox(ex13.Message);
+                    ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox(ex.Message);
                     ProjectData.ClearProjectError();
                 }
             }

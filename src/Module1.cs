@@ -776,7 +776,6 @@ namespace 原価計算女王for洋菓子
 		public static void Item_Load()
 		{
 			string[] arrBuff;
-			Exception ex;
 			IEnumerator enumerator = null;
 			string[] arrBuff2;
 			IEnumerator enumerator2 = null;
@@ -819,10 +818,9 @@ namespace 原価計算女王for洋菓子
 							}
 						}
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						ProjectData.SetProjectError(ex2);
-						ex = ex2;
+						ProjectData.SetProjectError(ex);
 						Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
 						ProjectData.ClearProjectError();
 						// Returning here skips the rebuild of ListBox1, so after a read error
@@ -886,11 +884,10 @@ namespace 原価計算女王for洋菓子
 				}
 
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex3);
-				Exception ex2 = ex3;
-				Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly, null);
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
 		}	
