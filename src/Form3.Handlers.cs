@@ -29,10 +29,9 @@ namespace 原価計算女王for洋菓子
                     fileStream.CopyTo(memoryStream);
                     PictureBox1.Image = Image.FromStream(memoryStream);
                 }
-                catch (Exception exception)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception);
-                    Exception ex = exception;
+                    ProjectData.SetProjectError(ex);
                     Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                     ProjectData.ClearProjectError();
                     return;
@@ -42,7 +41,6 @@ namespace 原価計算女王for洋菓子
                     fileStream.Close();
                 }
                 TextBox21.Text = OpenFileDialog1.FileName;
-                fileStream.Close();
                 double width = PictureBox1.Image.Width;
                 double height = PictureBox1.Image.Height;
                 string extension = Path.GetExtension(OpenFileDialog1.FileName);
@@ -50,11 +48,10 @@ namespace 原価計算女王for洋菓子
                 TextBox23.Text = Conversions.ToString(height);
                 TextBox24.Text = extension;
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception2);
-                Exception ex2 = exception2;
-                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly, null);
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -273,10 +270,9 @@ namespace 原価計算女王for洋菓子
                     }
                 }
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception);
-                Exception ex = exception;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
                 return;
@@ -338,20 +334,17 @@ namespace 原価計算女王for洋菓子
                 TextBox57.Text = configLines[0];
                 if (Operators.CompareString(configLines[1], "", false) != 0)
                 {
-                    TextBox textBox = TextBox57;
-                    textBox.Text = textBox.Text + "\r\n" + configLines[1];
+                    TextBox57.Text = TextBox57.Text + "\r\n" + configLines[1];
                 }
                 if (Operators.CompareString(configLines[2], "", false) != 0)
                 {
-                    TextBox textBox2 = TextBox57;
-                    textBox2.Text = textBox2.Text + "\r\n" + configLines[2];
+                    TextBox57.Text = TextBox57.Text + "\r\n" + configLines[2];
                 }
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception2);
-                Exception ex2 = exception2;
-                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly, null);
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }

@@ -31,7 +31,6 @@ namespace 原価計算女王for洋菓子
             System.Collections.IEnumerator list4Enum = default, list5Enum = default;
             System.Collections.IEnumerator list7Enum = default, list8Enum = default;
             System.Collections.IEnumerator list10Enum = default, list11Enum = default;
-            System.Exception ex;
             System.Collections.IEnumerator list3Enum = default;
             string[] comboFields;
             System.Collections.IEnumerator comboEnum = default;
@@ -52,45 +51,25 @@ namespace 原価計算女王for洋菓子
             {
                 // The current text of each combo is kept before the lists are cleared, so the
                 // user's choices survive a refresh. Clearing Items first would lose it.
-                combo1Text = "";
                 combo1Text = ComboBox1.Text;
-                combo2Text = "";
                 combo2Text = ComboBox2.Text;
-                combo3Text = "";
                 combo3Text = ComboBox3.Text;
-                combo4Text = "";
                 combo4Text = ComboBox4.Text;
-                combo5Text = "";
                 combo5Text = ComboBox5.Text;
-                combo6Text = "";
                 combo6Text = ComboBox6.Text;
-                combo7Text = "";
                 combo7Text = ComboBox7.Text;
-                combo8Text = "";
                 combo8Text = ComboBox8.Text;
-                combo9Text = "";
                 combo9Text = ComboBox9.Text;
-                combo10Text = "";
                 combo10Text = ComboBox10.Text;
-                combo11Text = "";
                 combo11Text = ComboBox11.Text;
-                combo12Text = "";
                 combo12Text = ComboBox12.Text;
-                combo13Text = "";
                 combo13Text = ComboBox13.Text;
-                combo14Text = "";
                 combo14Text = ComboBox14.Text;
-                combo15Text = "";
                 combo15Text = ComboBox15.Text;
-                combo15_1Text = "";
                 combo15_1Text = ComboBox15_1.Text;
-                combo15_2Text = "";
                 combo15_2Text = ComboBox15_2.Text;
-                combo15_3Text = "";
                 combo15_3Text = ComboBox15_3.Text;
-                combo15_4Text = "";
                 combo15_4Text = ComboBox15_4.Text;
-                combo15_5Text = "";
                 combo15_5Text = ComboBox15_5.Text;
                 // Everything is cleared first so that repeated calls rebuild from the files
                 // instead of appending duplicates.
@@ -172,25 +151,27 @@ namespace 原価計算女王for洋菓子
                 {
                     // A missing file is not an error. That source contributes nothing and the
                     // other files are still read.
-                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File) == true)
+                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File))
                     {
                         // File numbers 1, 12 and 13 are used. They are closed in the inner finally
                         // whether the reads succeed or throw. If a number is already open
                         // elsewhere, FileOpen throws and the load aborts.
                         FileSystem.FileOpen(1, Module1.File, OpenMode.Input);
                         // Reads until end of file. An empty file adds nothing.
-                        while (FileSystem.EOF(1) == false)
+                        while (!FileSystem.EOF(1))
                         {
                             // StrBuff is a member, not a local, so after this method runs it holds
                             // the last line read.
                             StrBuff = FileSystem.LineInput(1);
                             mainFields = Strings.Split(StrBuff, ",");
                             // Each line is split on every comma with no quoting, so a field that
-                            // itself holds a comma shifts every later index. A line with seven or
-                            // fewer fields, including a blank line (Split returns one empty
-                            // element), throws here. That aborts the whole load: the catch below
-                            // shows the message and returns, and every list, tree and combo stays
-                            // as cleared above, holding only the blank entry.
+                            // itself holds a comma shifts every later index. A line with fewer
+                            // than seven fields, including a blank line (Split returns one empty
+                            // element), throws here, and one with fewer than eighteen when its
+                            // entry is built. That aborts the whole load: the catch below shows the
+                            // message and returns, the lists keep the lines read before, and every
+                            // tree and combo stays as cleared above, the combos holding only the
+                            // blank entry.
                             if (Operators.CompareString(mainFields[6], "", false) != 0)
                             {
                                 // The stored entry is rebuilt in a fixed layout: index 0 is the
@@ -214,12 +195,12 @@ namespace 原価計算女王for洋菓子
                             }
                         }
                     }
-                    // File6 is read after the main file, so within each ListBox its entries follow
-                    // the main file's entries.
-                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File6) == true)
+                    // File6 is read after the main file, so in the unsorted ListBox2 its entries
+                    // follow the main file's entries; ListBox1 sorts them in.
+                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File6))
                     {
                         FileSystem.FileOpen(12, Module1.File6, OpenMode.Input);
-                        while (FileSystem.EOF(12) == false)
+                        while (!FileSystem.EOF(12))
                         {
                             StrBuff = FileSystem.LineInput(12);
                             file6Fields = Strings.Split(StrBuff, ",");
@@ -241,11 +222,11 @@ namespace 原価計算女王for洋菓子
                             }
                         }
                     }
-                    // File7 is read last. Its entries end each combined list.
-                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File7) == true)
+                    // File7 is read last. Its entries end ListBox2; ListBox1 sorts them in.
+                    if (My.MyProject.Computer.FileSystem.FileExists(Module1.File7))
                     {
                         FileSystem.FileOpen(13, Module1.File7, OpenMode.Input);
-                        while (FileSystem.EOF(13) == false)
+                        while (!FileSystem.EOF(13))
                         {
                             StrBuff = FileSystem.LineInput(13);
                             file7Fields = Strings.Split(StrBuff, ",");
@@ -264,7 +245,6 @@ namespace 原価計算女王for洋菓子
                     // --------------------------------------------------
                     // ■　全とりまとめ
                     // --------------------------------------------------
-                    allItem = "";
                     // Copies the non-empty-field entries first, then the empty-field ones, so
                     // ListBox3 holds every entry from all three files in that order.
                     try
@@ -299,7 +279,6 @@ namespace 原価計算女王for洋菓子
                     }
                     // ListBox6 combines the main file's two lists. Only these entries feed the
                     // first tree root.
-                    genItem = "";
                     try
                     {
                         list4Enum = ListBox4.Items.GetEnumerator();
@@ -329,7 +308,6 @@ namespace 原価計算女王for洋菓子
                             (list5Enum as IDisposable).Dispose();
                     }
                     // ListBox9 combines File6's two lists for the second tree root.
-                    jikaItem = "";
                     try
                     {
                         list7Enum = ListBox7.Items.GetEnumerator();
@@ -359,7 +337,6 @@ namespace 原価計算女王for洋菓子
                             (list8Enum as IDisposable).Dispose();
                     }
                     // ListBox12 combines File7's two lists for the third tree root.
-                    halfItem = "";
                     try
                     {
                         list10Enum = ListBox10.Items.GetEnumerator();
@@ -389,12 +366,11 @@ namespace 原価計算女王for洋菓子
                             (list11Enum as IDisposable).Dispose();
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
                     // Sets and then clears the Visual Basic error state around the message, so Err
                     // does not keep this error after the method returns.
-                    ProjectData.SetProjectError(ex1);
-                    ex = ex1;
+                    ProjectData.SetProjectError(ex);
                     // The failure is shown to the user instead of rethrown. The return means no
                     // trees or combos are rebuilt and the saved combo texts are not restored.
                     Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
@@ -472,7 +448,6 @@ namespace 原価計算女王for洋菓子
                 TreeView18.Nodes.Add(Module1.HalfItemName);
                 TreeView19.Nodes.Add(Module1.HalfItemName);
                 TreeView20.Nodes.Add(Module1.HalfItemName);
-                genBunruiName = "";
                 // The first and second roots both get one child per GenBunrui name, in list order.
                 // The leaf loops below rely on that order to find a category's node by its
                 // position.
@@ -676,7 +651,6 @@ namespace 原価計算女王for洋菓子
                     genBunruiName = genBunruiEntry;
                     TreeView20.Nodes[1].Nodes.Add(genBunruiName);
                 }
-                partsBunruiName = "";
                 // The third root uses PartsBunrui instead, so its child positions follow
                 // PartsBunrui's order.
                 foreach (var partsBunruiEntry in Module1.PartsBunrui)
@@ -1457,12 +1431,11 @@ namespace 原価計算女王for洋菓子
                 // inner finally.
                 return;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 // Any failure outside the file reads, such as a tree index that does not exist, is
                 // reported the same way. Controls already filled keep their partial contents.
-                ProjectData.SetProjectError(ex2);
-                ex = ex2;
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
                 return;
