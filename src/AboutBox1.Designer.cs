@@ -124,7 +124,7 @@ namespace 原価計算女王for洋菓子
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler obj_Click = this.LabelCopyright_Click;
+                System.EventHandler obj_Click = this.LabelEdition_Click;
                 if ((this._LabelEdition != null))
                 {
                     this._LabelEdition.Click -= obj_Click;

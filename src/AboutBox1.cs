@@ -162,7 +162,7 @@ namespace 原価計算女王for洋菓子
             Close();
         }
 
-        private void LabelCopyright_Click(object sender, EventArgs e)
+        private void LabelEdition_Click(object sender, EventArgs e)
         {
         }
     }

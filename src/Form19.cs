@@ -371,7 +371,7 @@ namespace 原価計算女王for洋菓子
 
 		public Form19()
 		{
-			Click += new EventHandler(Form13_Click);
+			Click += new EventHandler(Form19_Click);
 			InitializeComponent();
 			Button21.Click += new EventHandler(Button21_Click);
 			Button23.Click += new EventHandler(Button23_Click);
@@ -535,7 +535,7 @@ namespace 原価計算女王for洋菓子
 			My.MyProject.Forms.Form21.Activate();
 		}
 
-		private void Form13_Click(object sender, EventArgs e)
+		private void Form19_Click(object sender, EventArgs e)
 		{
 			TreeView1.CollapseAll();
 			TreeView1.Visible = false;

@@ -607,14 +607,14 @@ namespace 原価計算女王for洋菓子
 		public static string PreProVersion = "2.0";
 		
 		/// <summary>
-		/// The export name uses NewProVersion, while DataNmae uses ProVersion. Raising only one of
+		/// The export name uses NewProVersion, while DataName uses ProVersion. Raising only one of
 		/// the two makes these names disagree.
 		/// </summary>
 		public static string ExpFileName = "GKJY" + NewProVersion + "エクスポート";
 		
 		public static string ExpFile = ExpFileName + ".zip";
 		
-		public static string DataNmae = "GKJY" + ProVersion + ".dat";
+		public static string DataName = "GKJY" + ProVersion + ".dat";
 		
 		public static string VersionCheckPro = ProDir + "\\" + ProVcName + NewProVersion + ".exe";
 		
