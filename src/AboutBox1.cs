@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
@@ -33,15 +32,6 @@ namespace 原価計算女王for洋菓子
         /// </summary>
         private void AboutBox1_Load(object sender, EventArgs e)
         {
-            //タイトルの表示
-            if ((My.MyProject.Application.Info.Title ?? "") != (""))
-            {
-                var _ = My.MyProject.Application.Info.Title;
-            }
-            else
-            {
-                var _ = Path.GetFileNameWithoutExtension(My.MyProject.Application.Info.AssemblyName);
-            }
             try
             {
 
@@ -145,7 +135,7 @@ namespace 原価計算女王for洋菓子
             }
             catch (Exception ex)
             {
-                // Any failure, such as a missing file, no network, a rejected login or malformed
+                // Any failure, such as an unreadable file, no network, a rejected login or malformed
                 // XML, only shows the message, and the text box keeps whatever was written before
                 // the error.
                 Interaction.MsgBox(ex.Message);
