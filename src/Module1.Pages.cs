@@ -96,7 +96,7 @@ namespace 原価計算女王for洋菓子
         /// </summary>
         public static decimal[][] Keisan(string[] rec, List<decimal[]> rows)
         {
-            decimal[] total = new decimal[7];
+            decimal[] total = new decimal[KoumokuName.Length];
             decimal weight = 0;
             foreach (string entry in Haigo(rec))
             {
@@ -107,8 +107,8 @@ namespace 原価計算女王for洋菓子
                 string[] found = Data_Find(e[0], File);
                 if (found != null)
                 {
-                    perGram = new decimal[7];
-                    for (int k = 0; k < 7; k++)
+                    perGram = new decimal[KoumokuName.Length];
+                    for (int k = 0; k < KoumokuName.Length; k++)
                     {
                         perGram[k] = Wari(Suuchi(found[KoumokuField[k]]), k == 0 ? Suuchi(found[3]) : 100);
                     }
@@ -124,8 +124,8 @@ namespace 原価計算女王for洋菓子
                 decimal[] values = null;
                 if (perGram != null)
                 {
-                    values = new decimal[7];
-                    for (int k = 0; k < 7; k++)
+                    values = new decimal[KoumokuName.Length];
+                    for (int k = 0; k < KoumokuName.Length; k++)
                     {
                         values[k] = grams * perGram[k];
                         total[k] += values[k];
@@ -135,9 +135,9 @@ namespace 原価計算女王for洋菓子
             }
             HaigoAll = weight;
             FillHaigoAll = weight * Suuchi(rec[3]) / 100;
-            decimal[] perGramAll = new decimal[7];
-            decimal[] perPiece = new decimal[7];
-            for (int k = 0; k < 7; k++)
+            decimal[] perGramAll = new decimal[KoumokuName.Length];
+            decimal[] perPiece = new decimal[KoumokuName.Length];
+            for (int k = 0; k < KoumokuName.Length; k++)
             {
                 perGramAll[k] = Wari(total[k], FillHaigoAll);
                 perPiece[k] = Wari(total[k], Suuchi(rec[4]));
@@ -192,7 +192,7 @@ namespace 原価計算女王for洋菓子
             for (int i = 0; i < entries.Length; i++)
             {
                 string[] e = Strings.Split(entries[i], "#");
-                decimal[] values = rows[i] ?? new decimal[7];
+                decimal[] values = rows[i] ?? new decimal[KoumokuName.Length];
                 s += "<tr><td>" + e[0] + "</td><td>" + e[1] + (rows[i] == null ? "▼" : "") + "</td><td>" + e[2] + "</td>" + Atai(values, cols) + (share ? "<td>" + Hyoji(Wari(values[0], total[0]) * 100, 1) + "</td>" : "") + "</tr>";
             }
             return s + Gyou("合計", Hyoji(HaigoAll, 1), total, cols);
@@ -231,11 +231,11 @@ namespace 原価計算女王for洋菓子
                     decimal[][] v = Keisan(rec, rows);
                     decimal[] per100 = v[1].Select(x => x * 100).ToArray();
                     string[] entries = Haigo(rec);
-                    bool item = Operators.CompareString(dataFile, File2, false) == 0;
+                    bool isItem = Operators.CompareString(dataFile, File2, false) == 0;
                     // Homemade ingredients have no per-unit values; parts give them per unit,
                     // products per piece.
-                    string per = Operators.CompareString(dataFile, File6, false) == 0 ? null : "1" + (item ? OneUnit : HalfOneUnit) + "あたり";
-                    int[] shown = Enumerable.Range(0, 7).Where(k => !(k == 0 ? hideGenka : hideEiyo)).ToArray();
+                    string per = Operators.CompareString(dataFile, File6, false) == 0 ? null : "1" + (isItem ? OneUnit : HalfOneUnit) + "あたり";
+                    int[] shown = Enumerable.Range(0, KoumokuName.Length).Where(k => !(k == 0 ? hideGenka : hideEiyo)).ToArray();
                     int[] eiyo = new int[] { 1, 2, 3, 4, 5, 6 };
                     title = rec[1] + " " + kind;
                     switch (kind)
@@ -244,14 +244,14 @@ namespace 原価計算女王for洋菓子
                             body = "<table border=\"1\">" + Koumoku("名前", rec[1]) + Koumoku("読み", rec[2]) + Koumoku("分野", rec[13]) + "</table>"
                                 + Haigo_Table(entries, rows, v[0], new int[0], false) + "</table>"
                                 + "<table border=\"1\">" + Koumoku("配合重量", Hyoji(HaigoAll, 1) + "g") + Koumoku("仕上り重量比", rec[3] + "%") + Koumoku("仕上り重量", Hyoji(FillHaigoAll, 1) + "g")
-                                + (per == null ? "" : Koumoku(item ? "個数" : HalfOneUnit, rec[4])) + "</table>"
+                                + (per == null ? "" : Koumoku(isItem ? "個数" : HalfOneUnit, rec[4])) + "</table>"
                                 + "<table border=\"1\"><tr><th></th><th>100gあたり</th>" + (per == null ? "" : "<th>" + per + "</th>") + "</tr>";
                             foreach (int k in shown)
                             {
                                 body += "<tr><th>" + KoumokuName[k] + "(" + KoumokuUnit[k] + ")</th><td>" + Hyoji(per100[k], k) + "</td>" + (per == null ? "" : "<td>" + Hyoji(v[2][k], k) + "</td>") + "</tr>";
                             }
                             body += "</table>";
-                            if (item)
+                            if (isItem)
                             {
                                 body += "<table border=\"1\">" + Koumoku("販売価格", rec[11] + "円(" + Config1 + ")") + Koumoku("税率", rec[12] + "%") + (hideGenka ? "" : Koumoku("原価率", StShowGenkaRitsu)) + "</table>";
                             }
